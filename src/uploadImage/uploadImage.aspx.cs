@@ -1,0 +1,56 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Web;
+using System.Web.UI;
+using System.Web.Services;
+
+namespace uploadImage
+{
+    public partial class uploadImage : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        [WebMethod]
+        public static string UploadFile(string dataURL, string fileName)
+        {
+            try
+            {
+                if (!System.IO.Directory.Exists(HttpContext.Current.Server.MapPath("~/image")))
+                {
+                    System.IO.Directory.CreateDirectory(HttpContext.Current.Server.MapPath("~/image"));
+                }
+
+                Bitmap bitmap = Base64StringToBitmap(dataURL);
+
+                Bitmap bmpUpdated = new Bitmap(bitmap);
+                bitmap.Dispose();
+                bitmap = null;
+
+                bmpUpdated.Save(System.Web.Hosting.HostingEnvironment.MapPath("~/image/" + Path.GetFileNameWithoutExtension(fileName) + ".Jpeg"));
+                return "File has been uploaded successfully..!!";
+
+            }
+            catch (Exception ex)
+            {
+                return ex.Message.ToString();
+            }
+        }
+
+        public static Bitmap Base64StringToBitmap(string base64String)
+        {
+            Bitmap bmpReturn = null;
+            byte[] byteBuffer = System.Convert.FromBase64String(base64String.Split(new char[] { ',' })[1].ToString());
+            MemoryStream memoryStream = new MemoryStream(byteBuffer);
+            memoryStream.Position = 0;
+            bmpReturn = (Bitmap)Image.FromStream(memoryStream);
+            memoryStream.Close();
+            memoryStream = null;
+            byteBuffer = null;
+            return bmpReturn;
+        }
+    }
+}
