@@ -46,7 +46,9 @@ namespace uploadImage
             byte[] byteBuffer = System.Convert.FromBase64String(base64String.Split(new char[] { ',' })[1].ToString());
             MemoryStream memoryStream = new MemoryStream(byteBuffer);
             memoryStream.Position = 0;
-            bmpReturn = (Bitmap)Image.FromStream(memoryStream);
+            Bitmap bmpStream = (Bitmap)Image.FromStream(memoryStream);
+            bmpReturn = new Bitmap(bmpStream);
+            bmpStream.Dispose();
             memoryStream.Close();
             memoryStream = null;
             byteBuffer = null;
