@@ -30,7 +30,8 @@ namespace uploadImage
                 bitmap.Dispose();
                 bitmap = null;
 
-                bmpUpdated.Save(System.Web.Hosting.HostingEnvironment.MapPath("~/image/" + Path.GetFileNameWithoutExtension(fileName) + ".Jpeg"));
+                bmpUpdated.Save(System.Web.Hosting.HostingEnvironment.MapPath("~/image/" + Path.GetFileNameWithoutExtension(fileName) + ".Jpeg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+                bmpUpdated.Dispose();
                 return "File has been uploaded successfully..!!";
 
             }
