@@ -37,14 +37,14 @@ namespace uploadImage
             }
             catch (Exception ex)
             {
-                return ex.Message.ToString();
+                return ex.Message;
             }
         }
 
         public static Bitmap Base64StringToBitmap(string base64String)
         {
             Bitmap bmpReturn = null;
-            byte[] byteBuffer = System.Convert.FromBase64String(base64String.Split(new char[] { ',' })[1].ToString());
+            byte[] byteBuffer = System.Convert.FromBase64String(base64String.Split(new char[] { ',' })[1]);
             MemoryStream memoryStream = new MemoryStream(byteBuffer);
             memoryStream.Position = 0;
             Bitmap bmpStream = (Bitmap)Image.FromStream(memoryStream);
