@@ -28,7 +28,6 @@ namespace uploadImage
 
                 Bitmap bmpUpdated = new Bitmap(bitmap);
                 bitmap.Dispose();
-                bitmap = null;
 
                 bmpUpdated.Save(System.Web.Hosting.HostingEnvironment.MapPath("~/image/" + Path.GetFileNameWithoutExtension(fileName) + ".Jpeg"), System.Drawing.Imaging.ImageFormat.Jpeg);
                 bmpUpdated.Dispose();
@@ -43,16 +42,13 @@ namespace uploadImage
 
         public static Bitmap Base64StringToBitmap(string base64String)
         {
-            Bitmap bmpReturn = null;
             byte[] byteBuffer = System.Convert.FromBase64String(base64String.Split(new char[] { ',' })[1]);
             MemoryStream memoryStream = new MemoryStream(byteBuffer);
             memoryStream.Position = 0;
             Bitmap bmpStream = (Bitmap)Image.FromStream(memoryStream);
-            bmpReturn = new Bitmap(bmpStream);
+            Bitmap bmpReturn = new Bitmap(bmpStream);
             bmpStream.Dispose();
             memoryStream.Close();
-            memoryStream = null;
-            byteBuffer = null;
             return bmpReturn;
         }
     }
